@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.MessageNumber.Toolbars;
+
+public interface IToolbarAppService
+{
+    Task<List<MessageNumberInfo>> GetListAsync();
+}

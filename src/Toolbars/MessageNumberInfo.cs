@@ -1,0 +1,8 @@
+namespace Zalvotia.Ics.MessageNumber.Toolbars;
+
+public class MessageNumberInfo
+{
+    public string Name { get; set; }
+
+    public int Number { get; set; }
+}
